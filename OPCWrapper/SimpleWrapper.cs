@@ -34,7 +34,7 @@ namespace OPCWrapper
 			{
     			// ShowDialog blocks the calling thread until the user closes the dialog, and the
     			// selection is not returned to the native caller.
-    			DialogResult result = dialog.ShowDialog();
+    			dialog.ShowDialog();
 			}
 		}
 	}
